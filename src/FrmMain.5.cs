@@ -1,0 +1,6 @@
+namespace WindowsFormsApplication_TalraVio
+{
+    public partial class FrmMain
+    {
+    }
+}
