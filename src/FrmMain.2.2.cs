@@ -13,15 +13,11 @@ namespace WindowsFormsApplication_TalraVio
     {
 
         #region Class Pointers
-        private FormTmrDim frmTmr;
-        private FormOTP frmOTP;
 
         #endregion
 
 
         #region Member Variables
-        private byte bStatus_NFC_Read_In_Process;
-        private bool bInform_NFC_Read_Stop = false;
 
 
         #endregion
@@ -107,7 +103,7 @@ namespace WindowsFormsApplication_TalraVio
                     {
                         string strDevName = null;
                         // Convert Byte array to String
-                        for (byte i = 0; i < TalraVio.g_aryAnswer.Length; i++)
+                        for (byte i = 0; i < 31 && TalraVio.g_aryAnswer[i] != 0; i++)
                         {
                             strDevName += (char)TalraVio.g_aryAnswer[i];
 
@@ -340,7 +336,7 @@ namespace WindowsFormsApplication_TalraVio
                                                             ((NumericUpDown)cx).Value = Get_Tmr_Lev(ReadWordFromBuffer(24));
                                                             break;
                                                         case "Fadetime":
-                                                            ((NumericUpDown)cx).Text = ReadWordFromBuffer(26).ToString();
+                                                            ((NumericUpDown)cx).Value = ReadWordFromBuffer(26);
                                                             break;
                                                         default:
                                                             break;
@@ -403,7 +399,7 @@ namespace WindowsFormsApplication_TalraVio
                                                             ((NumericUpDown)cx).Value = Get_Tmr_Lev(ReadWordFromBuffer(24));
                                                             break;
                                                         case "Fadetime_Pcnt":
-                                                            ((NumericUpDown)cx).Text = ReadWordFromBuffer(26).ToString();
+                                                            ((NumericUpDown)cx).Value = ReadWordFromBuffer(26);
                                                             break;
                                                     }
                                                 }
@@ -463,7 +459,7 @@ namespace WindowsFormsApplication_TalraVio
                                                             ((NumericUpDown)cx).Value = Get_Tmr_Lev(ReadWordFromBuffer(24));
                                                             break;
                                                         case "Fadetime_Mid":
-                                                            ((NumericUpDown)cx).Text = ReadWordFromBuffer(26).ToString();
+                                                            ((NumericUpDown)cx).Value = ReadWordFromBuffer(26);
                                                             break;
                                                         default:
                                                             break;

@@ -731,6 +731,7 @@ namespace WindowsFormsApplication_TalraVio
             this.toolStripBtn_Load.Size = new System.Drawing.Size(74, 79);
             this.toolStripBtn_Load.Text = "Load Profile";
             this.toolStripBtn_Load.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripBtn_Load.Click += new System.EventHandler(this.bt_Import_Click);
             // 
             // toolStripBtn_Save
             // 
@@ -741,6 +742,7 @@ namespace WindowsFormsApplication_TalraVio
             this.toolStripBtn_Save.Size = new System.Drawing.Size(72, 79);
             this.toolStripBtn_Save.Text = "Save Profile";
             this.toolStripBtn_Save.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.toolStripBtn_Save.Click += new System.EventHandler(this.bt_Export_Click);
             // 
             // toolStripSeparator2
             // 

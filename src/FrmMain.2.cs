@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 
 using System.Xml;
+using Telerik.WinControls.UI;
 
 
 namespace WindowsFormsApplication_TalraVio
@@ -89,9 +90,9 @@ namespace WindowsFormsApplication_TalraVio
                                     foreach (Control c2 in ((FormHome)c1).Controls)
                                     {
                                         #region 设置Dim Mode
-                                        if (c2 is Panel && c2.Name == "pl_DimMode")
+                                        if (c2 is RadioButton)
                                         {
-                                            foreach (Control c in ((Panel)c2).Controls)
+                                            foreach (Control c in new Control[] { c2 })
                                             {
                                                 if (c.Name == "rBt_Dim_1V9" && n.InnerText == "9")
                                                 {
@@ -357,19 +358,19 @@ namespace WindowsFormsApplication_TalraVio
                                 {
                                     foreach (Control c2 in ((FormHome)c).Controls)
                                     {
-                                        if (c2.Name == "pl_CLO")
+                                        if (c2.Name == "radToggleSwt_CLO")
                                         {
-                                            foreach (Control c3 in ((Panel)c2).Controls)
+                                            foreach (Control c3 in new Control[] { c2 })
                                             {
-                                                if (c3 is RadioButton)
+                                                if (c3 is RadToggleSwitch)
                                                 {
-                                                    if (c3.Name == "rBt_CLO_ENA" && n.InnerText == "1")
+                                                    if (n.InnerText == "1")
                                                     {
-                                                        ((RadioButton)c3).Checked = true;
+                                                        ((RadToggleSwitch)c3).Value = true;
                                                     }
-                                                    if (c3.Name == "rBt_CLO_DIS" && n.InnerText != "1")
+                                                    if (n.InnerText != "1")
                                                     {
-                                                        ((RadioButton)c3).Checked = true;
+                                                        ((RadToggleSwitch)c3).Value = false;
                                                     }
                                                 }
                                             }
@@ -520,19 +521,19 @@ namespace WindowsFormsApplication_TalraVio
                                 {
                                     foreach (Control c2 in ((FormHome)c).Controls)
                                     {
-                                        if (c2.Name == "pl_OTP")
+                                        if (c2.Name == "radToggleSwt_OTP")
                                         {
-                                            foreach (Control c3 in ((Panel)c2).Controls)
+                                            foreach (Control c3 in new Control[] { c2 })
                                             {
-                                                if (c3 is RadioButton)
+                                                if (c3 is RadToggleSwitch)
                                                 {
-                                                    if (c3.Name == "rBt_OTP_ENA" && n.InnerText == "1")
+                                                    if (n.InnerText == "1")
                                                     {
-                                                        ((RadioButton)c3).Checked = true;
+                                                        ((RadToggleSwitch)c3).Value = true;
                                                     }
-                                                    if (c3.Name == "rBt_OTP_DIS" && n.InnerText != "1")
+                                                    if (n.InnerText != "1")
                                                     {
-                                                        ((RadioButton)c3).Checked = true;
+                                                        ((RadToggleSwitch)c3).Value = false;
                                                     }
                                                 }
                                             }
@@ -553,23 +554,23 @@ namespace WindowsFormsApplication_TalraVio
                                             {
                                                 switch (c2.Name)
                                                 {
-                                                    case "trackBar_Tmp_U":
-                                                        ((TrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpResU")[0].InnerText);
+                                                    case "radTrackBar_Tmp_U":
+                                                        ((RadTrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpResU")[0].InnerText);
                                                         break;
-                                                    case "trackBar_Tmp_H":
-                                                        ((TrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpResH")[0].InnerText);
+                                                    case "radTrackBar_Tmp_H":
+                                                        ((RadTrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpResH")[0].InnerText);
                                                         break;
-                                                    case "trackBar_Tmp_M":
-                                                        ((TrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpResM")[0].InnerText);
+                                                    case "radTrackBar_Tmp_M":
+                                                        ((RadTrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpResM")[0].InnerText);
                                                         break;
-                                                    case "trackBar_Tmp_L":
-                                                        ((TrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpResL")[0].InnerText);
+                                                    case "radTrackBar_Tmp_L":
+                                                        ((RadTrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpResL")[0].InnerText);
                                                         break;
-                                                    case "trackBar_Val_H":
-                                                        ((TrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpValH")[0].InnerText);
+                                                    case "radTrackBar_Val_H":
+                                                        ((RadTrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpValH")[0].InnerText);
                                                         break;
-                                                    case "trackBar_Val_L":
-                                                        ((TrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpValL")[0].InnerText);
+                                                    case "radTrackBar_Val_L":
+                                                        ((RadTrackBar)c2).Value = Convert.ToInt16(doc.GetElementsByTagName("otpValL")[0].InnerText);
                                                         break;
                                                 }
                                             }
@@ -584,6 +585,155 @@ namespace WindowsFormsApplication_TalraVio
                     }
                 }
             }
+        }
+
+        private void bt_Export_Click(object sender, EventArgs e)
+        {
+            this.saveFileDialog.FileName = "Export XML file";     //默认文件名
+            this.saveFileDialog.Filter = "(*.xml)|*.xml";     //过滤文件类型
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                XmlDocument doc = new XmlDocument();
+                XmlNode root = doc.AppendChild(doc.CreateElement("profile"));
+
+                #region home
+                String dimMod = null;
+                bool cloMod = false;
+                bool otpMod = false;
+                foreach (Control c in frmHome.Controls)
+                {
+                    if (c.Name == "drv_name")
+                    {
+                        Export_Node(root, "model", c.Text);
+                    }
+                    if (c is NumericUpDown && c.Name == "Iout_set")
+                    {
+                        Export_Node(root, "ioset", ((NumericUpDown)c).Value.ToString());
+                    }
+                    if (c is RadioButton && ((RadioButton)c).Checked)
+                    {
+                        if (c.Name == "rBt_Dim_1V9")
+                        {
+                            dimMod = "9";
+                        }
+                        if (c.Name == "rBt_Dim_PWM")
+                        {
+                            dimMod = "12";
+                        }
+                        if (c.Name == "rBt_Dim_TMR")
+                        {
+                            dimMod = "TMR";
+                        }
+                    }
+                    if (c is RadToggleSwitch && c.Name == "radToggleSwt_CLO")
+                    {
+                        cloMod = ((RadToggleSwitch)c).Value;
+                    }
+                    if (c is RadToggleSwitch && c.Name == "radToggleSwt_OTP")
+                    {
+                        otpMod = ((RadToggleSwitch)c).Value;
+                    }
+                }
+                #endregion
+
+                #region dim mode
+                Control pl = null;
+                String sfx = null;
+                if (dimMod == "TMR")
+                {
+                    if (((RadioButton)frmTmr.Controls["rBt_M_F"]).Checked)
+                    {
+                        dimMod = "11";
+                        pl = frmTmr.Controls["pl_Tmr_F"];
+                        sfx = "";
+                    }
+                    if (((RadioButton)frmTmr.Controls["rBt_M_P"]).Checked)
+                    {
+                        dimMod = "14";
+                        pl = frmTmr.Controls["pl_Tmr_P"];
+                        sfx = "_Pcnt";
+                    }
+                    if (((RadioButton)frmTmr.Controls["rBt_M_Mid"]).Checked)
+                    {
+                        dimMod = "15";
+                        pl = frmTmr.Controls["pl_Tmr_Mid"];
+                        sfx = "_Mid";
+                    }
+                }
+                Export_Node(root, "dimMod", dimMod);
+                if (pl != null)
+                {
+                    for (int i = 1; i <= 6; i++)
+                    {
+                        Export_Node(root, "tmrDimNum", i.ToString());
+                        Export_Node(root, "tmrDimLev", Export_Value(pl, "TmDim_Lev" + i + sfx));
+                        Export_Node(root, "tmrDimTim", Export_Value(pl, (i < 6 ? "TmDim_Tim" + i : "Fadetime") + sfx));
+                    }
+                    Export_Node(root, "tmrDimNum", "7");
+                    Export_Node(root, "tmrOnTime", Export_Value(pl, "PwrOnTime" + sfx));
+                    Export_Node(root, "tmrMid", Export_Value(pl, "MidNight_Set"));
+                }
+                #endregion
+
+                #region clo mode
+                Export_Node(root, "cloMod", cloMod ? "1" : "0");
+                if (cloMod)
+                {
+                    for (int i = 1; i <= 14; i++)
+                    {
+                        Export_Node(root, "cloNum", i.ToString());
+                        Export_Node(root, "cloLev", Export_Value(frmCLO, "CLO_C" + i.ToString("00")));
+                        Export_Node(root, "cloTim", Export_Value(frmCLO, "CLO_T" + i.ToString("00")));
+                    }
+                }
+                #endregion
+
+                #region otp mode
+                Export_Node(root, "otpMod", otpMod ? "1" : "0");
+                if (otpMod)
+                {
+                    Export_Node(root, "otpResU", Export_Value(frmOTP, "radTrackBar_Tmp_U"));
+                    Export_Node(root, "otpResH", Export_Value(frmOTP, "radTrackBar_Tmp_H"));
+                    Export_Node(root, "otpResM", Export_Value(frmOTP, "radTrackBar_Tmp_M"));
+                    Export_Node(root, "otpResL", Export_Value(frmOTP, "radTrackBar_Tmp_L"));
+                    Export_Node(root, "otpValH", Export_Value(frmOTP, "radTrackBar_Val_H"));
+                    Export_Node(root, "otpValL", Export_Value(frmOTP, "radTrackBar_Val_L"));
+                }
+                #endregion
+
+                doc.Save(saveFileDialog.FileName);
+            }
+        }
+
+        private void Export_Node(XmlNode root, String name, String text)
+        {
+            XmlNode node = root.AppendChild(root.OwnerDocument.CreateElement(name));
+            if (!String.IsNullOrEmpty(text))
+            {
+                node.InnerText = text;
+            }
+        }
+
+        /// <summary>
+        /// The value of the control named name under parent as bt_Import_Click reads it back; an
+        /// empty text where there is no such control.
+        /// </summary>
+        private String Export_Value(Control parent, String name)
+        {
+            Control[] found = parent.Controls.Find(name, true);
+            if (found.Length == 0)
+            {
+                return "";
+            }
+            if (found[0] is ComboBox)
+            {
+                return ((ComboBox)found[0]).SelectedIndex.ToString();
+            }
+            if (found[0] is RadTrackBar)
+            {
+                return ((RadTrackBar)found[0]).Value.ToString();
+            }
+            return ((NumericUpDown)found[0]).Value.ToString();
         }
     }
 }

@@ -70,7 +70,7 @@ namespace WindowsFormsApplication_TalraVio
                     if (CrcCheck.GetChecksum(TalraVio.g_aryAnswer, 0, 0x20) == 0)//校验和OK
                     {
                         string sTemp = null;
-                        for (byte m = 0; m < TalraVio.g_aryAnswer.Length; m++)
+                        for (byte m = 0; m < 31 && TalraVio.g_aryAnswer[m] != 0; m++)
                         {
                             sTemp += (char)TalraVio.g_aryAnswer[m];
                         }

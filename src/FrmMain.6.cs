@@ -1,6 +1,6 @@
 /*
- * Three event handlers keep the window's controls and child forms in step with user actions, and
- * Dispose tears down the components container before the base form. Colour flows one way, from
+ * Three event handlers keep the window's controls and child forms in step with user actions.
+ * Colour flows one way, from
  * each lab_ label to its same-suffix Log_ control and fLP_ panel. The mode handler picks which of
  * frmHome and frmMeterHome is shown from the clicked button's name.
  */
@@ -80,16 +80,6 @@ namespace WindowsFormsApplication_TalraVio
                 bt_Record.BackColor = Color.Gray;
                 frmMeterRecord.Visible = true;
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            // The null check covers a form whose components container was never created.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }
