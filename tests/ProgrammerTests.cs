@@ -231,10 +231,7 @@ namespace WindowsFormsApplication_TalraVio.Tests
             Ui.SetTag(Driver().Save("stop"));
             Ui.Run(frm =>
             {
-                Ui.Click(frm, "toolStripBtn_Read");
-                Assert.True(Ui.WaitFor(() => Ui.Status(frm) == ReadOk));
-                Ui.Click(frm, "toolStripBtn_Stop");
-                Assert.True(Ui.WaitFor(() => Ui.Status(frm) == Ready));
+                Read(frm, ReadOk);
                 Assert.True(Ui.Field<ToolStripButton>(frm, "toolStripBtn_Write").Enabled);
 
                 Ui.Click(frm, "toolStripBtn_Write");
