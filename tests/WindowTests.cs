@@ -100,7 +100,7 @@ namespace WindowsFormsApplication_TalraVio.Tests
                     if (help == null)
                         return;
                     timer.Stop();
-                    shown = help.Visible && help.Modal;
+                    shown = help.Visible && help.Modal && help.Controls.OfType<Label>().Any(l => l.Visible && l.Text.Contains("Write"));
                     help.Close();
                 };
                 timer.Start();
