@@ -51,8 +51,10 @@ namespace WindowsFormsApplication_TalraVio.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            if (!thread.Join(120000))
+                throw new TimeoutException("The window did not finish within 2 minutes");
             if (error != null)
                 throw new Exception(error.Message, error);
         }
@@ -111,19 +113,37 @@ namespace WindowsFormsApplication_TalraVio.Tests
         /// </summary>
         public static void ClickFileDialog(FrmMain frm, string button, string file)
         {
+            WhileDialogOpen(() => Click(frm, button), dialog =>
+            {
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Runs open, which shows a modal dialog, and answers the dialog that it opened each time
+        /// the dialog is seen still open: an answer given before the dialog's loop has started
+        /// can be lost.
+        /// </summary>
+        public static void WhileDialogOpen(Action open, Action<Form> answer)
+        {
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm && f.Modal);
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                All(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f) && f.Modal && f.Visible);
+                if (dialog != null)
+                    answer(dialog);
             };
             timer.Start();
-            Click(frm, button);
-            timer.Dispose();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
         }
 
         private static IEnumerable<Control> All(Control root)

@@ -93,19 +93,11 @@ namespace WindowsFormsApplication_TalraVio.Tests
             Ui.Run(frm =>
             {
                 bool shown = false;
-                Timer timer = new Timer { Interval = 200 };
-                timer.Tick += (s, e) =>
+                Ui.WhileDialogOpen(() => Ui.Click(Ui.Get<PictureBox>(frm, "pictureBox1")), help =>
                 {
-                    Form help = Application.OpenForms.OfType<FormHelp>().FirstOrDefault();
-                    if (help == null)
-                        return;
-                    timer.Stop();
-                    shown = help.Visible && help.Modal && help.Controls.OfType<Label>().Any(l => l.Visible && l.Text.Contains("Write"));
+                    shown = help is FormHelp && help.Controls.OfType<Label>().Any(l => l.Visible && l.Text.Contains("Write"));
                     help.Close();
-                };
-                timer.Start();
-                Ui.Click(Ui.Get<PictureBox>(frm, "pictureBox1"));
-                timer.Dispose();
+                });
                 Assert.True(shown);
             });
         }
