@@ -109,10 +109,14 @@ namespace WindowsFormsApplication_TalraVio.Tests
 
         /// <summary>
         /// Clicks a toolbar button that opens a file dialog and answers the dialog as a user does:
-        /// types the file name into the dialog's file-name box and presses Open or Save.
+        /// types the file name into the dialog's file-name box and presses Open or Save. The dialog
+        /// starts in the file's folder: Mono's starts in ~/Desktop, and if that folder is missing,
+        /// Open and Save only report it.
         /// </summary>
         public static void ClickFileDialog(FrmMain frm, string button, string file)
         {
+            foreach (string dialog in new[] { "openFileDialog", "saveFileDialog" })
+                Field<FileDialog>(frm, dialog).InitialDirectory = Path.GetDirectoryName(file);
             WhileDialogOpen(() => Click(frm, button), dialog =>
             {
                 All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
