@@ -152,7 +152,7 @@ namespace WindowsFormsApplication_TalraVio
 
         /// <summary>
         /// uiIout is in mA; it becomes the operating point on the chart and the current for the
-        /// voltage and power ranges.
+        /// voltage and power ranges, both clamped to the model's Imax.
         /// </summary>
         private void Driver_Info_update(UInt16 uiIout)
         {
@@ -213,6 +213,9 @@ namespace WindowsFormsApplication_TalraVio
 
             if ((Iout > 0) && (Pwr > 0))
             {             
+                // Above Io_max the ranges are those at Io_max, as on the chart.
+                if (Iout > Io_max)
+                    Iout = Io_max;
                 /* voltage */
                 /* Vomax and Vomin in Vdc format */
                 if (Iout >= Io_min)            // operation voltage in range
@@ -244,7 +247,7 @@ namespace WindowsFormsApplication_TalraVio
                 /* power */
                 /* turn to Watt */
                 Double Double_Pomax = (Double)Vomax * (Double)Iout / 1000;
-                // Uses the already rounded voltages and the actual Iout, with the same rounding.
+                // Uses the already rounded voltages and Iout, with the same rounding.
                 // For example, 72*1050/1000 = 75.6 gives 76 and 43*1050/1000 = 45.15 gives 45.
                 Pomax = (UInt32)Double_Pomax;
                 if ((Double_Pomax - Pomax) > 0.4)

@@ -590,6 +590,10 @@ namespace WindowsFormsApplication_TalraVio
 
 
                      }
+                     else
+                     {
+                         nNoCheckSumErr = true;
+                     }
                  }
                  else
                  {
@@ -700,6 +704,10 @@ namespace WindowsFormsApplication_TalraVio
                              }
                          }
 
+                     }
+                     else
+                     {
+                         nNoCheckSumErr = true;
                      }
                  }
                  else

@@ -71,7 +71,12 @@ namespace WindowsFormsApplication_TalraVio
                                     {
                                         if (ccc is NumericUpDown && ccc.Name == "Iout_set")
                                         {
-                                            ((NumericUpDown)ccc).Value = Convert.ToDecimal(n.InnerXml);
+                                            try
+                                            {
+                                                ((NumericUpDown)ccc).Value = Convert.ToDecimal(n.InnerXml);
+                                            }
+                                            catch
+                                            { }
                                         }
                                     }
                                 }

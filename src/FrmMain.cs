@@ -68,6 +68,7 @@ namespace WindowsFormsApplication_TalraVio
             catch
             {
                 label_NFC_STATUS.Text = str_Err1;
+                Close();
                 return;
             }
             //

@@ -90,5 +90,19 @@ namespace WindowsFormsApplication_TalraVio.Tests
                 Assert.Equal(1050, Nud(frm, "Iout_set").Value);
             });
         }
+
+        [Fact]
+        public void Load_OfANonNumericCurrent_KeepsTheCurrentAndLoadsTheRest()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "badcurrent.xml");
+            File.WriteAllText(path, "<profile><model>BLD-150-C210-XYZ</model><ioset>1800mA</ioset><dimMod>12</dimMod></profile>");
+            Ui.Run(frm =>
+            {
+                Ui.ClickFileDialog(frm, "toolStripBtn_Load", path);
+                Assert.Equal("BLD-150-C210-XYZ", Ui.Get<Label>(frm, "drv_name").Text);
+                Assert.Equal(1050, Nud(frm, "Iout_set").Value);
+                Assert.True(Ui.Get<RadioButton>(frm, "rBt_Dim_PWM").Checked);
+            });
+        }
     }
 }

@@ -93,14 +93,19 @@ namespace WindowsFormsApplication_TalraVio.Tests
             Ui.SetTag(null);
             Ui.Run(frm => Read(frm, Search));
 
-            Tag tag = Driver();
-            tag.Mem[16 * 4 + 31]++;
-            Ui.SetTag(tag.Save("badcheck"));
-            Ui.Run(frm =>
+            // The range group, and the thermal protection and constant lumen groups.
+            foreach (int group in new[] { 16, 40, 48 })
             {
-                Read(frm, Search);
-                Assert.NotEqual("2100-1400", Text(frm, "label_Iout_Range"));
-            });
+                Tag tag = Driver();
+                tag.Mem[group * 4 + 31]++;
+                Ui.SetTag(tag.Save("badcheck"));
+                Ui.Run(frm =>
+                {
+                    Read(frm, Search);
+                    if (group == 16)
+                        Assert.NotEqual("2100-1400", Text(frm, "label_Iout_Range"));
+                });
+            }
         }
 
         /// <summary>

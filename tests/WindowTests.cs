@@ -36,6 +36,11 @@ namespace WindowsFormsApplication_TalraVio.Tests
                 iout.Value = 500;
                 Assert.Equal("64 - 107", Ui.Get<Label>(frm, "label_Vout_max").Text);
                 Assert.Equal("32 - 54", Ui.Get<Label>(frm, "label_Pout_max").Text);
+
+                // Above Imax they stay at Imax's, as the chart does.
+                iout.Value = 2000;
+                Assert.Equal("43 - 72", Ui.Get<Label>(frm, "label_Vout_max").Text);
+                Assert.Equal("45 - 76", Ui.Get<Label>(frm, "label_Pout_max").Text);
             });
         }
 

@@ -104,7 +104,7 @@ namespace NFC_FUNC
         {
             byte tattAdr = adr;
             string str = null;
-            for (byte Length = 0; Length < data.Length; Length += 4)
+            for (int Length = 0; Length < data.Length; Length += 4)
             {
                 str = "0104070221" + NFC_Byte2string(tattAdr);
                 str += NFC_Byte2string(data[Length]);
