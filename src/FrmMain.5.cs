@@ -1,6 +1,0 @@
-namespace WindowsFormsApplication_TalraVio
-{
-    public partial class FrmMain
-    {
-    }
-}
