@@ -157,8 +157,8 @@ namespace WindowsFormsApplication_TalraVio
         private void Driver_Info_update(UInt16 uiIout)
         {
             XmlNodeList lst_name = xmlDocModelData.GetElementsByTagName("name");
-            XmlNode name_node = null;
             XmlNode watt_node = null;
+            XmlNode Imax_node = null;
             XmlNode Imin_node = null;
             String temp;
 
@@ -185,9 +185,9 @@ namespace WindowsFormsApplication_TalraVio
                     // The three following sibling elements are read by position as power, maximum
                     // current and minimum current, whatever their tags are, so the file must keep
                     // that order.
-                    name_node = node.NextSibling;           // watt tag
-                    watt_node = name_node.NextSibling;      // Imax tag
-                    Imin_node = watt_node.NextSibling;      // Imin tag
+                    watt_node = node.NextSibling;           // watt tag
+                    Imax_node = watt_node.NextSibling;      // Imax tag
+                    Imin_node = Imax_node.NextSibling;      // Imin tag
                     break;
                 }
             }
@@ -200,8 +200,8 @@ namespace WindowsFormsApplication_TalraVio
             {
                 // Any failure, whether no match (null node) or non-numeric text, lands in catch
                 // and sets Pwr to 0; that skips both the redraw and the labels.
-                Pwr = Convert.ToUInt32(name_node.InnerXml);
-                Io_max = Convert.ToUInt32(watt_node.InnerXml);
+                Pwr = Convert.ToUInt32(watt_node.InnerXml);
+                Io_max = Convert.ToUInt32(Imax_node.InnerXml);
                 Io_min = Convert.ToUInt32(Imin_node.InnerXml);
             }
             catch { Pwr = 0; Io_max = 1050; Io_min = 700; }
