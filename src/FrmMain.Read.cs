@@ -94,7 +94,7 @@ namespace WindowsFormsApplication_TalraVio
             }
             else if (3 == bStatus_NFC_Read_In_Process)//读取锁存器
             {
-                bool nNoCheckSumErr = false;
+                bool bReadErr = false;
 
                 #region DrvName,Read block 0
                 if (TalraVio.ReadBlock(0))
@@ -127,22 +127,20 @@ namespace WindowsFormsApplication_TalraVio
                     }
                     else
                     {
-                        nNoCheckSumErr = true;
+                        bReadErr = true;
                     }
                 }
                 else
                 {
-                    nNoCheckSumErr = true;
+                    bReadErr = true;
                 }
                 #endregion
 
                 #region Read block 96
                 if (TalraVio.ReadBlock(96))
                 {
-                    byte b2;
-                    byte b3;
-                    b2 = (byte)TalraVio.g_aryAnswer[0];
-                    b3 = (byte)TalraVio.g_aryAnswer[1];
+                    byte bFwMajor = TalraVio.g_aryAnswer[0];
+                    byte bFwMinor = TalraVio.g_aryAnswer[1];
 
                     #region Fw_Rev
                     foreach (Form frm in panel_home.Controls)
@@ -154,7 +152,7 @@ namespace WindowsFormsApplication_TalraVio
                             {
                                 if (ctr.Name == "Drv_Fw_Rev")
                                 {
-                                    ctr.Text = str_FW_Rev + b2.ToString() + '.' + b3;
+                                    ctr.Text = str_FW_Rev + bFwMajor.ToString() + '.' + bFwMinor;
                                 }
                             }
                         }
@@ -163,7 +161,7 @@ namespace WindowsFormsApplication_TalraVio
                 }
                 else
                 {
-                    nNoCheckSumErr = true;
+                    bReadErr = true;
                 }
                 #endregion
 
@@ -214,13 +212,13 @@ namespace WindowsFormsApplication_TalraVio
                     }
                     else
                     {
-                        nNoCheckSumErr = true;
+                        bReadErr = true;
                     }
                 }
 
                 else
                 {
-                    nNoCheckSumErr = true;
+                    bReadErr = true;
                 }
                 #endregion
                 #region read block 32
@@ -230,7 +228,7 @@ namespace WindowsFormsApplication_TalraVio
                     if (CrcCheck.GetChecksum(TalraVio.g_aryAnswer, 0, 32) == 0) // Checksum OK
                     {
                         ushort wIoutRead = ReadWordFromBuffer(0);
-                        byte bOTP_CONFIG = (byte)TalraVio.g_aryAnswer[2];
+                        byte bDimMode = TalraVio.g_aryAnswer[2];
                         foreach (Form frm in panel_home.Controls)
                         {
                             // Frame is HOME
@@ -258,24 +256,24 @@ namespace WindowsFormsApplication_TalraVio
                                     }
                                     if (ctr is RadioButton)
                                     {
-                                        if (ctr.Name == "rBt_Dim_1V9" && bOTP_CONFIG == 9)
+                                        if (ctr.Name == "rBt_Dim_1V9" && bDimMode == 9)
                                         {
                                             ((RadioButton)ctr).Checked = true;
                                         }
-                                        if (ctr.Name == "rBt_Dim_PWM" && bOTP_CONFIG == 12)
+                                        if (ctr.Name == "rBt_Dim_PWM" && bDimMode == 12)
                                         {
                                             ((RadioButton)ctr).Checked = true;
                                         }
 
-                                        if (ctr.Name == "rBt_Dim_TMR" && bOTP_CONFIG == 11)
+                                        if (ctr.Name == "rBt_Dim_TMR" && bDimMode == 11)
                                         {
                                             ((RadioButton)ctr).Checked = true;
                                         }
-                                        if (ctr.Name == "rBt_Dim_TMR" && bOTP_CONFIG == 14)
+                                        if (ctr.Name == "rBt_Dim_TMR" && bDimMode == 14)
                                         {
                                             ((RadioButton)ctr).Checked = true;
                                         }
-                                        if (ctr.Name == "rBt_Dim_TMR" && bOTP_CONFIG == 15)
+                                        if (ctr.Name == "rBt_Dim_TMR" && bDimMode == 15)
                                         {
                                             ((RadioButton)ctr).Checked = true;
                                         }
@@ -287,7 +285,7 @@ namespace WindowsFormsApplication_TalraVio
                             {
                                 foreach (Control ctr in frm.Controls)
                                 {
-                                    if (bOTP_CONFIG == 11)
+                                    if (bDimMode == 11)
                                     {
                                         if (ctr.Name == "rBt_M_F")
                                         {
@@ -350,7 +348,7 @@ namespace WindowsFormsApplication_TalraVio
                                         }
                                     }
 
-                                    if (bOTP_CONFIG == 14)
+                                    if (bDimMode == 14)
                                     {
                                         if (ctr.Name == "rBt_M_P")
                                         {
@@ -410,7 +408,7 @@ namespace WindowsFormsApplication_TalraVio
                                             }
                                         }
                                     }
-                                    if (bOTP_CONFIG == 15)
+                                    if (bDimMode == 15)
                                     {
                                         if (ctr.Name == "rBt_M_Mid")
                                         {
@@ -480,12 +478,12 @@ namespace WindowsFormsApplication_TalraVio
                     }
                     else
                     {
-                        nNoCheckSumErr = true;
+                        bReadErr = true;
                     }
                 }
                 else
                 {
-                    nNoCheckSumErr = true;
+                    bReadErr = true;
                 }
                 #endregion
                 byte OTP_En=0;
@@ -592,12 +590,12 @@ namespace WindowsFormsApplication_TalraVio
                      }
                      else
                      {
-                         nNoCheckSumErr = true;
+                         bReadErr = true;
                      }
                  }
                  else
                  {
-                     nNoCheckSumErr = true;
+                     bReadErr = true;
                  }
                  #endregion
                 byte CLO_En=0;
@@ -707,12 +705,12 @@ namespace WindowsFormsApplication_TalraVio
                      }
                      else
                      {
-                         nNoCheckSumErr = true;
+                         bReadErr = true;
                      }
                  }
                  else
                  {
-                     nNoCheckSumErr = true;
+                     bReadErr = true;
                  }
                  #endregion
                 if (CLO_En == 224)
@@ -788,12 +786,12 @@ namespace WindowsFormsApplication_TalraVio
                         }
                         else
                         {
-                            nNoCheckSumErr = true;
+                            bReadErr = true;
                         }
                     }
                     else
                     {
-                        nNoCheckSumErr = true;
+                        bReadErr = true;
                     }
                         #endregion
 
@@ -904,10 +902,10 @@ namespace WindowsFormsApplication_TalraVio
                 }
                 else
                 {
-                    nNoCheckSumErr = true;
+                    bReadErr = true;
                 }
                 #endregion
-                if (nNoCheckSumErr)
+                if (bReadErr)
                 {
                     label_NFC_STATUS.Text = str_Search;
                     Set_Ok_Flag(false);
