@@ -440,7 +440,7 @@ namespace WindowsFormsApplication_TalraVio
                             {
                                 if (ctrl.Name == "pl_Tmr_Mid")
                                 {
-                                    String s_temp = null;
+                                    String s_MidNight = null;
                                     foreach (Control c in ctrl.Controls)
                                     {
                                         switch (c.Name)
@@ -479,7 +479,7 @@ namespace WindowsFormsApplication_TalraVio
                                                 var_tim5 = Set_Tmr_Hrs(((NumericUpDown)c).Value);
                                                 break;
                                             case "MidNight_Set":
-                                                s_temp = ((ComboBox)c).Text;
+                                                s_MidNight = ((ComboBox)c).Text;
                                                 break;
                                             case "Fadetime_Mid":
                                                 try
@@ -505,7 +505,7 @@ namespace WindowsFormsApplication_TalraVio
                                     var_tim3 *= 3600;
                                     var_tim4 *= 3600;
                                     var_tim5 *= 3600;
-                                    switch (s_temp)
+                                    switch (s_MidNight)
                                     {
                                         case "21:00":
                                             M_Mid_Sel = 0x0C;
@@ -647,7 +647,7 @@ namespace WindowsFormsApplication_TalraVio
                 ushort var_Res_US = 0xFFFF;
                 byte var_val_L = 0xFF;
                 byte var_val_H = 0xFF;
-                Boolean var_check = false;
+                Boolean OTP_En = false;
                 foreach (Form frm in panel_home.Controls)
                 {
                     if (frm is FormHome)
@@ -656,12 +656,12 @@ namespace WindowsFormsApplication_TalraVio
                         {
                             if ((ctrl is RadToggleSwitch) && (ctrl.Name == "radToggleSwt_OTP") && (((RadToggleSwitch)ctrl).Value == true))
                             {
-                                var_check = true;
+                                OTP_En = true;
                             }
                         }
                     }
                 }
-                if (var_check == true)
+                if (OTP_En == true)
                 {
                     foreach (Form frm in panel_home.Controls)
                     {
@@ -737,7 +737,7 @@ namespace WindowsFormsApplication_TalraVio
                     temp[temp_count++] = (byte)(var_Res_US);
                     temp[temp_count++] = ((byte)var_val_L);
                     temp[temp_count++] = ((byte)var_val_H);
-                    if (var_check)
+                    if (OTP_En)
                     {
                         temp[temp_count++] = 0xe0;
                     }
@@ -773,23 +773,23 @@ namespace WindowsFormsApplication_TalraVio
                 timer.Enabled = true;
                 return;
             }
-            if (7 == bStatus_NFC_Write_In_Process)//写48扇区 开路 短路过压
+            if (7 == bStatus_NFC_Write_In_Process)//写48扇区 CLO 第1-7段
             {
-                ushort Over_Voltage_1 = 0xFFFF;
-                ushort Over_Time_1 = 0xFFFF;
-                ushort Over_Voltage_2 = 0xFFFF;
-                ushort Over_Time_2 = 0xFFFF;
-                ushort Over_Voltage_3 = 0xFFFF;
-                ushort Over_Time_3 = 0xFFFF;
-                ushort Over_Voltage_4 = 0xFFFF;
-                ushort Over_Time_4 = 0xFFFF;
-                ushort Over_Voltage_5 = 0xFFFF;
-                ushort Over_Time_5 = 0xFFFF;
-                ushort Over_Voltage_6 = 0xFFFF;
-                ushort Over_Time_6 = 0xFFFF;
-                ushort Over_Voltage_7 = 0xFFFF;
-                ushort Over_Time_7 = 0xFFFF;
-                byte Function_Status = 0xFF;
+                ushort CLO_Lev_1 = 0xFFFF;
+                ushort CLO_Tim_1 = 0xFFFF;
+                ushort CLO_Lev_2 = 0xFFFF;
+                ushort CLO_Tim_2 = 0xFFFF;
+                ushort CLO_Lev_3 = 0xFFFF;
+                ushort CLO_Tim_3 = 0xFFFF;
+                ushort CLO_Lev_4 = 0xFFFF;
+                ushort CLO_Tim_4 = 0xFFFF;
+                ushort CLO_Lev_5 = 0xFFFF;
+                ushort CLO_Tim_5 = 0xFFFF;
+                ushort CLO_Lev_6 = 0xFFFF;
+                ushort CLO_Tim_6 = 0xFFFF;
+                ushort CLO_Lev_7 = 0xFFFF;
+                ushort CLO_Tim_7 = 0xFFFF;
+                byte CLO_En = 0xFF;
 
                 foreach (Form frm in panel_home.Controls)
                 {
@@ -799,12 +799,12 @@ namespace WindowsFormsApplication_TalraVio
                         {
                             if ((ctrl is RadToggleSwitch) && (ctrl.Name == "radToggleSwt_CLO") && (((RadToggleSwitch)ctrl).Value == true))
                             {
-                                Function_Status = 0xe0;
+                                CLO_En = 0xe0;
                             }
                         }
                     }
                 }
-                if (Function_Status == 0xe0)//勾选开路短路过压功能时
+                if (CLO_En == 0xe0)//勾选CLO功能时
                 {
                     foreach (Form frm in panel_home.Controls)
                     {
@@ -819,46 +819,46 @@ namespace WindowsFormsApplication_TalraVio
                                         switch (c.Name)
                                         {
                                             case "CLO_C01":
-                                                Over_Voltage_1 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_1 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C02":
-                                                Over_Voltage_2 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_2 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C03":
-                                                Over_Voltage_3 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_3 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C04":
-                                                Over_Voltage_4 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_4 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C05":
-                                                Over_Voltage_5 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_5 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C06":
-                                                Over_Voltage_6 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_6 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C07":
-                                                Over_Voltage_7 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_7 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T01":
-                                                Over_Time_1 = Convert.ToUInt16(((NumericUpDown)c).Value);
+                                                CLO_Tim_1 = Convert.ToUInt16(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T02":
-                                                Over_Time_2 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_2 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T03":
-                                                Over_Time_3 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_3 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T04":
-                                                Over_Time_4 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_4 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T05":
-                                                Over_Time_5 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_5 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T06":
-                                                Over_Time_6 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_6 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T07":
-                                                Over_Time_7 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_7 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
 
                                         }
@@ -880,35 +880,35 @@ namespace WindowsFormsApplication_TalraVio
                     }
                     temp_count = 0;
 
-                    temp[temp_count++] = (byte)(Over_Voltage_1 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_1);
-                    temp[temp_count++] = (byte)(Over_Time_1 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_1);
-                    temp[temp_count++] = (byte)(Over_Voltage_2 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_2);
-                    temp[temp_count++] = (byte)(Over_Time_2 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_2);
-                    temp[temp_count++] = (byte)(Over_Voltage_3 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_3);
-                    temp[temp_count++] = (byte)(Over_Time_3 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_3);
-                    temp[temp_count++] = (byte)(Over_Voltage_4 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_4);
-                    temp[temp_count++] = (byte)(Over_Time_4 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_4);
-                    temp[temp_count++] = (byte)(Over_Voltage_5 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_5);
-                    temp[temp_count++] = (byte)(Over_Time_5 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_5);
-                    temp[temp_count++] = (byte)(Over_Voltage_6 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_6);
-                    temp[temp_count++] = (byte)(Over_Time_6 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_6);
-                    temp[temp_count++] = (byte)(Over_Voltage_7 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_7);
-                    temp[temp_count++] = (byte)(Over_Time_7 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_7);
-                    temp[30] = Function_Status;
+                    temp[temp_count++] = (byte)(CLO_Lev_1 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_1);
+                    temp[temp_count++] = (byte)(CLO_Tim_1 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_1);
+                    temp[temp_count++] = (byte)(CLO_Lev_2 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_2);
+                    temp[temp_count++] = (byte)(CLO_Tim_2 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_2);
+                    temp[temp_count++] = (byte)(CLO_Lev_3 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_3);
+                    temp[temp_count++] = (byte)(CLO_Tim_3 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_3);
+                    temp[temp_count++] = (byte)(CLO_Lev_4 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_4);
+                    temp[temp_count++] = (byte)(CLO_Tim_4 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_4);
+                    temp[temp_count++] = (byte)(CLO_Lev_5 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_5);
+                    temp[temp_count++] = (byte)(CLO_Tim_5 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_5);
+                    temp[temp_count++] = (byte)(CLO_Lev_6 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_6);
+                    temp[temp_count++] = (byte)(CLO_Tim_6 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_6);
+                    temp[temp_count++] = (byte)(CLO_Lev_7 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_7);
+                    temp[temp_count++] = (byte)(CLO_Tim_7 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_7);
+                    temp[30] = CLO_En;
                     temp[31] = CrcCheck.GetChecksum(temp, 0, 31);
                     b_diff = false;//内容不同标志位
                     if (CrcCheck.GetChecksum(TalraVio.g_aryAnswer, 0, 32) == 0)//crc_ok
@@ -946,23 +946,23 @@ namespace WindowsFormsApplication_TalraVio
                 timer.Enabled = true;
                 return;
             }
-            if (8 == bStatus_NFC_Write_In_Process)//写56扇区 开路 短路过压
+            if (8 == bStatus_NFC_Write_In_Process)//写56扇区 CLO 第8-14段
             {
-                ushort Over_Voltage_8 = 0xFFFF;
-                ushort Over_Time_8 = 0xFFFF;
-                ushort Over_Voltage_9 = 0xFFFF;
-                ushort Over_Time_9 = 0xFFFF;
-                ushort Over_Voltage_10 = 0xFFFF;
-                ushort Over_Time_10 = 0xFFFF;
-                ushort Over_Voltage_11 = 0xFFFF;
-                ushort Over_Time_11 = 0xFFFF;
-                ushort Over_Voltage_12 = 0xFFFF;
-                ushort Over_Time_12 = 0xFFFF;
-                ushort Over_Voltage_13 = 0xFFFF;
-                ushort Over_Time_13 = 0xFFFF;
-                ushort Over_Voltage_14 = 0xFFFF;
-                ushort Over_Time_14 = 0xFFFF;
-                byte Function_Status = 0xFF;
+                ushort CLO_Lev_8 = 0xFFFF;
+                ushort CLO_Tim_8 = 0xFFFF;
+                ushort CLO_Lev_9 = 0xFFFF;
+                ushort CLO_Tim_9 = 0xFFFF;
+                ushort CLO_Lev_10 = 0xFFFF;
+                ushort CLO_Tim_10 = 0xFFFF;
+                ushort CLO_Lev_11 = 0xFFFF;
+                ushort CLO_Tim_11 = 0xFFFF;
+                ushort CLO_Lev_12 = 0xFFFF;
+                ushort CLO_Tim_12 = 0xFFFF;
+                ushort CLO_Lev_13 = 0xFFFF;
+                ushort CLO_Tim_13 = 0xFFFF;
+                ushort CLO_Lev_14 = 0xFFFF;
+                ushort CLO_Tim_14 = 0xFFFF;
+                byte CLO_En = 0xFF;
 
                 foreach (Form frm in panel_home.Controls)
                 {
@@ -972,12 +972,12 @@ namespace WindowsFormsApplication_TalraVio
                         {
                             if ((ctrl is RadToggleSwitch) && (ctrl.Name == "radToggleSwt_CLO") && (((RadToggleSwitch)ctrl).Value == true))
                             {
-                                Function_Status = 0xe0;
+                                CLO_En = 0xe0;
                             }
                         }
                     }
                 }
-                if (Function_Status == 0xe0)//勾选开路短路过压功能时
+                if (CLO_En == 0xe0)//勾选CLO功能时
                 {
                     foreach (Form frm in panel_home.Controls)
                     {
@@ -992,43 +992,43 @@ namespace WindowsFormsApplication_TalraVio
                                         switch (c.Name)
                                         {
                                             case "CLO_C08":
-                                                Over_Voltage_8 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_8 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C09":
-                                                Over_Voltage_9 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_9 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C10":
-                                                Over_Voltage_10 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_10 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C11":
-                                                Over_Voltage_11 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_11 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C12":
-                                                Over_Voltage_12 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_12 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C13":
-                                                Over_Voltage_13 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_13 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_C14":
-                                                Over_Voltage_14 = Set_CLO_Lev(((NumericUpDown)c).Value);
+                                                CLO_Lev_14 = Set_CLO_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T08":
-                                                Over_Time_8 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_8 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T09":
-                                                Over_Time_9 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_9 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T10":
-                                                Over_Time_10 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_10 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T11":
-                                                Over_Time_11 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_11 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T12":
-                                                Over_Time_12 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_12 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                             case "CLO_T13":
-                                                Over_Time_13 = Set_CLO_Tim(((NumericUpDown)c).Value);
+                                                CLO_Tim_13 = Set_CLO_Tim(((NumericUpDown)c).Value);
                                                 break;
                                         }
                                     }
@@ -1046,34 +1046,34 @@ namespace WindowsFormsApplication_TalraVio
                         temp[m] = 255;
                     }
                     temp_count = 0;
-                    temp[temp_count++] = (byte)(Over_Voltage_8 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_8);
-                    temp[temp_count++] = (byte)(Over_Time_8 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_8);
-                    temp[temp_count++] = (byte)(Over_Voltage_9 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_9);
-                    temp[temp_count++] = (byte)(Over_Time_9 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_9);
-                    temp[temp_count++] = (byte)(Over_Voltage_10 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_10);
-                    temp[temp_count++] = (byte)(Over_Time_10 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_10);
-                    temp[temp_count++] = (byte)(Over_Voltage_11 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_11);
-                    temp[temp_count++] = (byte)(Over_Time_11 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_11);
-                    temp[temp_count++] = (byte)(Over_Voltage_12 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_12);
-                    temp[temp_count++] = (byte)(Over_Time_12 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_12);
-                    temp[temp_count++] = (byte)(Over_Voltage_13 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_13);
-                    temp[temp_count++] = (byte)(Over_Time_13 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_13);
-                    temp[temp_count++] = (byte)(Over_Voltage_14 >> 8);
-                    temp[temp_count++] = (byte)(Over_Voltage_14);
-                    temp[temp_count++] = (byte)(Over_Time_14 >> 8);
-                    temp[temp_count++] = (byte)(Over_Time_14);
+                    temp[temp_count++] = (byte)(CLO_Lev_8 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_8);
+                    temp[temp_count++] = (byte)(CLO_Tim_8 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_8);
+                    temp[temp_count++] = (byte)(CLO_Lev_9 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_9);
+                    temp[temp_count++] = (byte)(CLO_Tim_9 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_9);
+                    temp[temp_count++] = (byte)(CLO_Lev_10 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_10);
+                    temp[temp_count++] = (byte)(CLO_Tim_10 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_10);
+                    temp[temp_count++] = (byte)(CLO_Lev_11 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_11);
+                    temp[temp_count++] = (byte)(CLO_Tim_11 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_11);
+                    temp[temp_count++] = (byte)(CLO_Lev_12 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_12);
+                    temp[temp_count++] = (byte)(CLO_Tim_12 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_12);
+                    temp[temp_count++] = (byte)(CLO_Lev_13 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_13);
+                    temp[temp_count++] = (byte)(CLO_Tim_13 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_13);
+                    temp[temp_count++] = (byte)(CLO_Lev_14 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Lev_14);
+                    temp[temp_count++] = (byte)(CLO_Tim_14 >> 8);
+                    temp[temp_count++] = (byte)(CLO_Tim_14);
                     temp[31] = CrcCheck.GetChecksum(temp, 0, 31);
                     b_diff = false;//内容不同标志位
                     if (CrcCheck.GetChecksum(TalraVio.g_aryAnswer, 0, 32) == 0)//crc_ok
@@ -1111,7 +1111,7 @@ namespace WindowsFormsApplication_TalraVio
                 timer.Enabled = true;
                 return;
             }
-            if (9 == bStatus_NFC_Write_In_Process)//短路过压 故障清零功能
+            if (9 == bStatus_NFC_Write_In_Process)//CLO 运行时间清零
             {
                 Boolean err_clr = false;
                 foreach (Form frm in panel_home.Controls)
