@@ -102,15 +102,14 @@ namespace NFC_FUNC
         /// <param name="data">data的length要为4的整数倍</param>
         public void WriteBlock(byte adr, byte[] data)
         {
-            byte tattAdr = adr;
             string str = null;
-            for (int Length = 0; Length < data.Length; Length += 4)
+            for (int offset = 0; offset < data.Length; offset += 4)
             {
-                str = "0104070221" + NFC_Byte2string(tattAdr);
-                str += NFC_Byte2string(data[Length]);
-                str += NFC_Byte2string(data[Length + 1]);
-                str += NFC_Byte2string(data[Length + 2]);
-                str += NFC_Byte2string(data[Length + 3]); 
+                str = "0104070221" + NFC_Byte2string(adr);
+                str += NFC_Byte2string(data[offset]);
+                str += NFC_Byte2string(data[offset + 1]);
+                str += NFC_Byte2string(data[offset + 2]);
+                str += NFC_Byte2string(data[offset + 3]); 
 
                 g_aryRequest = Encoding.Default.GetBytes(str);
                 try
@@ -122,7 +121,7 @@ namespace NFC_FUNC
                     break;
                 }
                 CR95HFDll_STCmd(ptrRequest, ptrAnswer);
-                tattAdr++;
+                adr++;
             }
         }
 
