@@ -41,25 +41,25 @@ namespace WindowsFormsApplication_TalraVio
             return (ushort)dim_val_cal;
         }
 
-        private double Set_Tmr_Ses(decimal sec)
+        private double Set_Tmr_Sec(decimal sec)
         {
-            double Tmr_Ses = 60;
+            double Tmr_Sec = 60;
 
             try//si format is incorrect
             {
-                Tmr_Ses = Convert.ToDouble(sec);
+                Tmr_Sec = Convert.ToDouble(sec);
             }
             catch
             {
-                Tmr_Ses = 60;//set default level value
+                Tmr_Sec = 60;//set default level value
             }
             finally//si value is greater than allowed
             {
-                if (Tmr_Ses > 60)
-                    Tmr_Ses = 60;//60 is max value
+                if (Tmr_Sec > 60)
+                    Tmr_Sec = 60;//60 is max value
             }
 
-            return Tmr_Ses;
+            return Tmr_Sec;
         }
 
         private double Set_Tmr_Hrs(decimal hrs)

@@ -317,7 +317,7 @@ namespace WindowsFormsApplication_TalraVio
                                                 var_lev6 = Set_Tmr_Lev(((NumericUpDown)c).Value);
                                                 break;
                                             case "TmDim_Tim1":
-                                                var_tim1 = Set_Tmr_Ses(((NumericUpDown)c).Value);
+                                                var_tim1 = Set_Tmr_Sec(((NumericUpDown)c).Value);
                                                 break;
                                             case "TmDim_Tim2":
                                                 var_tim2 = Set_Tmr_Hrs(((NumericUpDown)c).Value);
