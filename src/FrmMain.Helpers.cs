@@ -140,13 +140,12 @@ namespace WindowsFormsApplication_TalraVio
             if ((calc - DimLev) > 0.6)
                 DimLev += 1;//correct roundage
 
-            return (decimal)DimLev;
+            return DimLev;
         }
 
         private decimal Get_Tmr_Tim(ushort DimTim)
         {
-            decimal DimHrs = (decimal)(DimTim / 3600d);
-            return DimHrs;//convert s to h
+            return (decimal)(DimTim / 3600d);//convert s to h
         }
 
         private decimal Get_CLO_Lev(ushort DimLev)
@@ -169,16 +168,13 @@ namespace WindowsFormsApplication_TalraVio
 
         private decimal Get_CLO_Tim(ushort DimTim)
         {
-            decimal Dim_Sec = (decimal)(DimTim / 1000d);
-            return Dim_Sec;
+            return (decimal)(DimTim / 1000d);
         }
 
         private ushort Set_OTP_Res_Val(ushort res)
         {
-            int external_res = (int)10 + res;
-            ushort otp_res_val = (ushort)(1024 * external_res / (external_res + 2000));//1.024V Max Voltage
-
-            return otp_res_val;
+            int external_res = 10 + res;
+            return (ushort)(1024 * external_res / (external_res + 2000));//1.024V Max Voltage
         }
 
         private void Set_Ok_Flag(bool b)

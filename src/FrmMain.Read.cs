@@ -495,7 +495,7 @@ namespace WindowsFormsApplication_TalraVio
                      if (CrcCheck.GetChecksum(TalraVio.g_aryAnswer, 0, 32) == 0) // Checksum OK
                      {
 
-                         OTP_En = (byte)TalraVio.g_aryAnswer[18];
+                         OTP_En = TalraVio.g_aryAnswer[18];
                          #region Home Page
                          foreach (Form frm in panel_home.Controls)
                          {
@@ -605,7 +605,7 @@ namespace WindowsFormsApplication_TalraVio
 
                      if (CrcCheck.GetChecksum(TalraVio.g_aryAnswer, 0, 32) == 0) // Checksum OK
                      {
-                         CLO_En = (byte)TalraVio.g_aryAnswer[30];
+                         CLO_En = TalraVio.g_aryAnswer[30];
                          #region Home_Page
                          foreach (Form frm in panel_home.Controls)
                          {
@@ -654,7 +654,7 @@ namespace WindowsFormsApplication_TalraVio
                                                          ((NumericUpDown)cx).Value = Get_CLO_Lev(ReadWordFromBuffer(0));
                                                          break;
                                                      case "CLO_T01":
-                                                         ((NumericUpDown)cx).Value = (decimal)ReadWordFromBuffer(2);
+                                                         ((NumericUpDown)cx).Value = ReadWordFromBuffer(2);
                                                          break;
                                                      case "CLO_C02":
                                                          ((NumericUpDown)cx).Value = Get_CLO_Lev(ReadWordFromBuffer(4));
@@ -854,7 +854,7 @@ namespace WindowsFormsApplication_TalraVio
                     decimal tmpvalue = 0;
                     if ((255 == TalraVio.g_aryAnswer[4]) && (255 == TalraVio.g_aryAnswer[5]) && (TalraVio.g_aryAnswer[6] == TalraVio.g_aryAnswer[7]))
                     {
-                        tmpvalue = (decimal)TalraVio.g_aryAnswer[6];
+                        tmpvalue = TalraVio.g_aryAnswer[6];
                     }
                     else
                     {
@@ -888,11 +888,11 @@ namespace WindowsFormsApplication_TalraVio
 
                         if (tmpH > tmpL)
                         {
-                            tmpvalue = (decimal)tmpH;
+                            tmpvalue = tmpH;
                         }
                         else
                         {
-                            tmpvalue = (decimal)tmpL;
+                            tmpvalue = tmpL;
                         }
                     }
 

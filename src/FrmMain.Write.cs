@@ -595,7 +595,7 @@ namespace WindowsFormsApplication_TalraVio
                     temp[temp_count++] = (byte)(fade_tim);//渐变时间 低位
                     if (Pwm_Mm == 0x0F)
                     {
-                        temp[temp_count++] = (byte)M_Mid_Sel;//时钟设置值
+                        temp[temp_count++] = M_Mid_Sel;//时钟设置值
                     }
                     temp[31] = CrcCheck.GetChecksum(temp, 0, 31);//校验和
                     b_diff = false;//内容不同标志位
@@ -735,8 +735,8 @@ namespace WindowsFormsApplication_TalraVio
                     temp[temp_count++] = (byte)(var_Res_H);
                     temp[temp_count++] = (byte)(var_Res_US >> 8);
                     temp[temp_count++] = (byte)(var_Res_US);
-                    temp[temp_count++] = ((byte)var_val_L);
-                    temp[temp_count++] = ((byte)var_val_H);
+                    temp[temp_count++] = var_val_L;
+                    temp[temp_count++] = var_val_H;
                     if (OTP_En)
                     {
                         temp[temp_count++] = 0xe0;
@@ -1160,19 +1160,14 @@ namespace WindowsFormsApplication_TalraVio
             {
                 byte[] ary_temp = new byte[4];
                 byte _pwr_on_tim = frmTmr.Get_Pwr_On_Time();
-                bool pwr_ot_flag = false;
 
                 if (_pwr_on_tim != 0xff)
-                {
-                    pwr_ot_flag = true;
-                }
-                if (pwr_ot_flag == true)
                 {
                     if (TalraVio.ReadBlock(98))//0x62
                     {
                         ary_temp[0] = 0xff;
                         ary_temp[1] = 0xff;
-                        ary_temp[2] = (byte)_pwr_on_tim;
+                        ary_temp[2] = _pwr_on_tim;
                         ary_temp[3] = ary_temp[2];
                         if ((ary_temp[0] != TalraVio.g_aryAnswer[0]) || (ary_temp[1] != TalraVio.g_aryAnswer[1]) || (ary_temp[2] != TalraVio.g_aryAnswer[2]) || (ary_temp[3] != TalraVio.g_aryAnswer[3]))
                         {
