@@ -92,33 +92,30 @@ namespace WindowsFormsApplication_TalraVio
                             {
                                 if (c1 is FormHome)
                                 {
-                                    foreach (Control c2 in ((FormHome)c1).Controls)
+                                    foreach (Control c in ((FormHome)c1).Controls)
                                     {
                                         #region 设置Dim Mode
-                                        if (c2 is RadioButton)
+                                        if (c is RadioButton)
                                         {
-                                            foreach (Control c in new Control[] { c2 })
+                                            if (c.Name == "rBt_Dim_1V9" && n.InnerText == "9")
                                             {
-                                                if (c.Name == "rBt_Dim_1V9" && n.InnerText == "9")
-                                                {
-                                                    ((RadioButton)c).Checked = true;
-                                                }
-                                                if (c.Name == "rBt_Dim_PWM" && n.InnerText == "12")
-                                                {
-                                                    ((RadioButton)c).Checked = true;
-                                                }
-                                                if (c.Name == "rBt_Dim_TMR" && n.InnerText == "11")
-                                                {
-                                                    ((RadioButton)c).Checked = true;
-                                                }
-                                                if (c.Name == "rBt_Dim_TMR" && n.InnerText == "14")
-                                                {
-                                                    ((RadioButton)c).Checked = true;
-                                                }
-                                                if (c.Name == "rBt_Dim_TMR" && n.InnerText == "15")
-                                                {
-                                                    ((RadioButton)c).Checked = true;
-                                                }
+                                                ((RadioButton)c).Checked = true;
+                                            }
+                                            if (c.Name == "rBt_Dim_PWM" && n.InnerText == "12")
+                                            {
+                                                ((RadioButton)c).Checked = true;
+                                            }
+                                            if (c.Name == "rBt_Dim_TMR" && n.InnerText == "11")
+                                            {
+                                                ((RadioButton)c).Checked = true;
+                                            }
+                                            if (c.Name == "rBt_Dim_TMR" && n.InnerText == "14")
+                                            {
+                                                ((RadioButton)c).Checked = true;
+                                            }
+                                            if (c.Name == "rBt_Dim_TMR" && n.InnerText == "15")
+                                            {
+                                                ((RadioButton)c).Checked = true;
                                             }
                                         }
                                         #endregion
@@ -365,18 +362,15 @@ namespace WindowsFormsApplication_TalraVio
                                     {
                                         if (c2.Name == "radToggleSwt_CLO")
                                         {
-                                            foreach (Control c3 in new Control[] { c2 })
+                                            if (c2 is RadToggleSwitch)
                                             {
-                                                if (c3 is RadToggleSwitch)
+                                                if (n.InnerText == "1")
                                                 {
-                                                    if (n.InnerText == "1")
-                                                    {
-                                                        ((RadToggleSwitch)c3).Value = true;
-                                                    }
-                                                    if (n.InnerText != "1")
-                                                    {
-                                                        ((RadToggleSwitch)c3).Value = false;
-                                                    }
+                                                    ((RadToggleSwitch)c2).Value = true;
+                                                }
+                                                if (n.InnerText != "1")
+                                                {
+                                                    ((RadToggleSwitch)c2).Value = false;
                                                 }
                                             }
                                         }
@@ -528,18 +522,15 @@ namespace WindowsFormsApplication_TalraVio
                                     {
                                         if (c2.Name == "radToggleSwt_OTP")
                                         {
-                                            foreach (Control c3 in new Control[] { c2 })
+                                            if (c2 is RadToggleSwitch)
                                             {
-                                                if (c3 is RadToggleSwitch)
+                                                if (n.InnerText == "1")
                                                 {
-                                                    if (n.InnerText == "1")
-                                                    {
-                                                        ((RadToggleSwitch)c3).Value = true;
-                                                    }
-                                                    if (n.InnerText != "1")
-                                                    {
-                                                        ((RadToggleSwitch)c3).Value = false;
-                                                    }
+                                                    ((RadToggleSwitch)c2).Value = true;
+                                                }
+                                                if (n.InnerText != "1")
+                                                {
+                                                    ((RadToggleSwitch)c2).Value = false;
                                                 }
                                             }
                                         }
