@@ -11,16 +11,6 @@ namespace WindowsFormsApplication_TalraVio
 {
     public partial class FrmMain : Form
     {
-
-        #region Class Pointers
-
-        #endregion
-
-
-        #region Member Variables
-
-
-        #endregion
         #region private Windows Defined methods
         private void tmr_Connect_Tick(object sender, EventArgs e)
         {
